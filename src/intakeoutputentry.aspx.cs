@@ -5,8 +5,8 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using CylazaFx40.Sysatro.CAS.Core;
-using CylazaFx40.Sysatro.CAS.Domain;
+using DatamateFx40.Mediware.CAS.Core;
+using DatamateFx40.Mediware.CAS.Domain;
 using System.Globalization;
 
 public partial class NS_IntakeOutputEntry : System.Web.UI.Page

@@ -10,7 +10,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public partial class ns_intakeoutputentry_aspx : global::NS_IntakeOutputEntry {
+    public partial class ns_intakeoutputentry_aspx : global::NS_IntakeOutputEntry, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         #line hidden
         /// <summary>
@@ -923,6 +923,169 @@ namespace ASP {
             Container = ((global::System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
             target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
                         "ParentInItem"}, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ns_intakeoutputentry_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/NS/NS_IntakeOutputEntry.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+            this.Request.ValidateInput();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(ns_intakeoutputentry_aspx @__ctrl) {
+            @__ctrl.MasterPageFile = "~/Site.master";
+            this.InitializeCulture();
+            this.AddContentTemplate("ContentPlaceHolder1", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control1)));
+            this.AddContentTemplate("ContentPlaceHolder2", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control235)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control1(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <div style=\"padding: 5px;\">\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnPrevious());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlSelectedDate());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnNext());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnToday());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnSelectDate());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnSave());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlhdnSelY());
+            @__parser.AddParsedSubObject(this.__BuildControlhdnSelM());
+            @__parser.AddParsedSubObject(this.__BuildControlhdnSelD());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    </div>\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlRptHead());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <table id=\"tblInOutEntry\" border=\"1\" cellspacing=\"0\" style=\"width: 100%; border-collapse: collapse;\">\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlrptr_InOutEntry());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlhdnminDate());
+            @__parser.AddParsedSubObject(this.__BuildControlhdnmaxDate());
+            @__parser.AddParsedSubObject(this.__BuildControlhidSelDate());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnPrevious() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnPrevious = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnPrevious";
+            @__ctrl.Text = "Previous Day";
+            @__ctrl.Click += new global::System.EventHandler(this.btnPrevious_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControlSelectedDate() {
+            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
+            this.SelectedDate = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
+            @__ctrl.ID = "SelectedDate";
+            @__ctrl.MaxLength = 10;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 90px; text-align: center;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "yyyy-MM-dd");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnNext() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnNext = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnNext";
+            @__ctrl.Text = "Next Day";
+            @__ctrl.Click += new global::System.EventHandler(this.btnNext_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnToday() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnToday = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnToday";
+            @__ctrl.Text = "Today";
+            @__ctrl.Click += new global::System.EventHandler(this.btnToday_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnSelectDate() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnSelectDate = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSelectDate";
+            @__ctrl.Text = "Select Date";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            @__ctrl.Click += new global::System.EventHandler(this.btnSelectDate_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnSave() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnSave = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSave";
+            @__ctrl.Text = "Save";
+            @__ctrl.Click += new global::System.EventHandler(this.btnSave_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdnSelY() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hdnSelY = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.ID = "hdnSelY";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdnSelM() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hdnSelM = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.ID = "hdnSelM";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdnSelD() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hdnSelD = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.ID = "hdnSelD";
+            return @__ctrl;
         }
     }
 }

@@ -1,6 +1,261 @@
 namespace ASP {
     public partial class ns_intakeoutputentry_aspx : global::NS_IntakeOutputEntry {
         
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control194() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterItemId";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control195() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterDBSerialNo";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control196() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterItemCancel";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control197() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterItemOrder";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control198() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInOutTime";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 5;
+			@__ctrl.Attributes.Add("class", "jumpFocusToNext");
+			@__ctrl.Attributes.Add("style", "width: 85%;");
+			@__ctrl.Attributes.Add("tabindex", "1");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control199() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInOralItem";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 4;
+			@__ctrl.Attributes.Add("class", "clsDictList jumpFocusToNext");
+			@__ctrl.Attributes.Add("style", "width: 70%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("tabindex", "2");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control200() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterInOralItemCode";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control201() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInOralVal";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 6;
+			@__ctrl.Value = "0";
+			@__ctrl.Attributes.Add("style", "text-align: right; width: 85%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+			@__ctrl.Attributes.Add("class", "CalcTotal jumpFocusToNext");
+			@__ctrl.Attributes.Add("tabindex", "2");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control202() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInParentItem";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 4;
+			@__ctrl.Attributes.Add("class", "clsDictList jumpFocusToNext");
+			@__ctrl.Attributes.Add("style", "width: 70%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("tabindex", "3");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control203() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterInParentItemCode";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control204() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInParentVal";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 6;
+			@__ctrl.Value = "0";
+			@__ctrl.Attributes.Add("style", "text-align: right; width: 85%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+			@__ctrl.Attributes.Add("class", "CalcTotal jumpFocusToNext");
+			@__ctrl.Attributes.Add("tabindex", "3");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control205() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInOtherItem";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 4;
+			@__ctrl.Attributes.Add("class", "clsDictList jumpFocusToNext");
+			@__ctrl.Attributes.Add("style", "width: 70%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("tabindex", "4");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control206() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterInOtherItemCode";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control207() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInOtherVal";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 6;
+			@__ctrl.Value = "0";
+			@__ctrl.Attributes.Add("style", "text-align: right; width: 85%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+			@__ctrl.Attributes.Add("class", "CalcTotal jumpFocusToNext");
+			@__ctrl.Attributes.Add("tabindex", "4");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control209() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.ID = "txt_FooterBladderInItem";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 4;
+			@__ctrl.Attributes.Add("class", "clsDictList jumpFocusToNext");
+			@__ctrl.Attributes.Add("style", "width: 70%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("tabindex", "5");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control210() {
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+			@__ctrl.Attributes.Add("type", "hidden");
+			@__ctrl.ID = "hdn_FooterBladderInItemCode";
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control208() {
+			System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("th");
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "thFooterBladderItemIn";
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl1;
+			@__ctrl1 = this.__BuildControl__control209();
+			@__parser.AddParsedSubObject(@__ctrl1);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl2;
+			@__ctrl2 = this.__BuildControl__control210();
+			@__parser.AddParsedSubObject(@__ctrl2);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control212() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.ID = "txt_FooterBladderInVal";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 6;
+			@__ctrl.Value = "0";
+			@__ctrl.Attributes.Add("style", "text-align: right; width: 85%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+			@__ctrl.Attributes.Add("class", "CalcTotal jumpFocusToNext");
+			@__ctrl.Attributes.Add("tabindex", "5");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control211() {
+			System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("th");
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "thFooterBladderValIn";
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl1;
+			@__ctrl1 = this.__BuildControl__control212();
+			@__parser.AddParsedSubObject(@__ctrl1);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control213() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterInTakeTotal";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.Value = "0";
+			@__ctrl.Attributes.Add("style", "text-align: right; width: 85%; padding-right: 1px;");
+			@__ctrl.Disabled = true;
+			@__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+			@__ctrl.Attributes.Add("class", "CalcTotal jumpFocusToNext");
+			return @__ctrl;
+		}
+        
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control214() {
+			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "txt_FooterOutNGTVal";
+			@__ctrl.Attributes.Add("type", "text");
+			@__ctrl.MaxLength = 6;
+			@__ctrl.Value = "0";
+			@__ctrl.Attributes.Add("style", "text-align: right; width: 85%; padding-right: 1px;");
+			@__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+			@__ctrl.Attributes.Add("class", "CalcTotal jumpFocusToNext");
+			@__ctrl.Attributes.Add("tabindex", "7");
+			return @__ctrl;
+		}
+        
         private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control215() {
 			System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
 			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
@@ -447,6 +702,8 @@ namespace ASP {
 			@__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control102));
 			@__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control143));
 			@__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control193));
+			@__ctrl.ItemDataBound += new System.Web.UI.WebControls.RepeaterItemEventHandler(this.rptr_InOutEntry_ItemDataBound);
+			@__ctrl.ItemCommand += new System.Web.UI.WebControls.RepeaterCommandEventHandler(this.rptr_InOutEntry_ItemCommand);
 			@__ctrl.ID = "rptr_InOutEntry";
 			return @__ctrl;
 		}

@@ -630,5 +630,69 @@ namespace ASP
             @__ctrl.Disabled = true;
             return @__ctrl;
         }
+        
+        private void __BuildControl__control10(System.Web.UI.Control __ctrl) { this.__BuildControl__control102(__ctrl); }
+        
+        private void __BuildControl__control51(System.Web.UI.Control __ctrl) { this.__BuildControl__control143(__ctrl); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control66() { return this.__BuildControl__control198(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control67() { return this.__BuildControl__control199(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control68() { return this.__BuildControl__control200(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control69() { return this.__BuildControl__control201(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control70() { return this.__BuildControl__control202(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control71() { return this.__BuildControl__control203(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control72() { return this.__BuildControl__control204(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control73() { return this.__BuildControl__control205(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control74() { return this.__BuildControl__control206(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control75() { return this.__BuildControl__control207(); }
+        
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control76() { return this.__BuildControl__control208(); }
+        
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control79() { return this.__BuildControl__control211(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control81() { return this.__BuildControl__control213(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control82() { return this.__BuildControl__control214(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control83() { return this.__BuildControl__control215(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control84() { return this.__BuildControl__control216(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control85() { return this.__BuildControl__control217(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control86() { return this.__BuildControl__control218(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control87() { return this.__BuildControl__control219(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control88() { return this.__BuildControl__control220(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control89() { return this.__BuildControl__control221(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control90() { return this.__BuildControl__control222(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control91() { return this.__BuildControl__control223(); }
+        
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control92() { return this.__BuildControl__control224(); }
+        
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control95() { return this.__BuildControl__control227(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control97() { return this.__BuildControl__control230(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control98() { return this.__BuildControl__control231(); }
+        
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control99() { return this.__BuildControl__control232(); }
+        
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control100() { return this.__BuildControl__control233(); }
+        
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control101() { return this.__BuildControl__control234(); }
     }
 }

@@ -493,5 +493,84 @@ namespace ASP {
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control190);
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control143(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control144());
+            @__parser.AddParsedSubObject(this.__BuildControl__control145());
+            @__parser.AddParsedSubObject(this.__BuildControl__control146());
+            @__parser.AddParsedSubObject(this.__BuildControl__control147());
+            @__parser.AddParsedSubObject(this.__BuildControl__control148());
+            @__parser.AddParsedSubObject(this.__BuildControl__control149());
+            @__parser.AddParsedSubObject(this.__BuildControl__control150());
+            @__parser.AddParsedSubObject(this.__BuildControl__control151());
+            @__parser.AddParsedSubObject(this.__BuildControl__control152());
+            @__parser.AddParsedSubObject(this.__BuildControl__control153());
+            this.AddRowHiddenFields(__ctrl);
+            @__parser.AddParsedSubObject(this.__BuildControl__control175());
+            @__parser.AddParsedSubObject(this.__BuildControl__control176());
+            @__parser.AddParsedSubObject(this.__BuildControl__control177());
+            @__parser.AddParsedSubObject(this.__BuildControl__control178());
+            @__parser.AddParsedSubObject(this.__BuildControl__control179());
+            @__parser.AddParsedSubObject(this.__BuildControl__control180());
+            @__parser.AddParsedSubObject(this.__BuildControl__control181());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControl__control183());
+            @__parser.AddParsedSubObject(this.__BuildControl__control185());
+            @__parser.AddParsedSubObject(this.__BuildControl__control186());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControl__control188());
+            @__parser.AddParsedSubObject(this.__BuildControl__control190());
+            @__parser.AddParsedSubObject(this.__BuildControl__control191());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControl__control192());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                "));
+        }
+        
+        public void __DataBind__control190(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.WebControls.RepeaterItem Container;
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
+            @__ctrl.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OutTotal"}, null), global::System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(1, global::System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "ItemInOutBal"}, null), global::System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "Remarks"}, null), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.HiddenField __BuildControl__control191() {
+            global::System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.HiddenField();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "hdnIsEdit";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control191);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control191(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = ((System.Web.UI.WebControls.HiddenField)(sender));
+            System.Web.UI.WebControls.RepeaterItem Container;
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
+            @__ctrl.Value = global::System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "IsEdit"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control192() {
+            global::System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ImageButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ImageUrl = "../Img/Delete.png";
+            @__ctrl.CommandName = "DeleteRow";
+            @__ctrl.ID = "imgbtnDelete";
+            @__ctrl.ToolTip = "Delete Item";
+            return @__ctrl;
+        }
     }
 }
