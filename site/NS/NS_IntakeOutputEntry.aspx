@@ -1,0 +1,1 @@
+This file is a marker: the page is precompiled into bin/IntakeOutputEntry.dll.
