@@ -51,6 +51,11 @@ namespace DatamateFx40.Mediware.CAS.Domain
                 }
                 foreach (DataRow row in entries.Rows)
                 {
+                    // ReadXml leaves a column that the file doesn't hold empty instead of taking its default.
+                    if (row["InfusionCheck"] == DBNull.Value)
+                    {
+                        row["InfusionCheck"] = "0";
+                    }
                     row["IsEdit"] = decimal.Parse(row["InfusionCheck"].ToString(), CultureInfo.InvariantCulture) == 0 ? "Y" : "N";
                 }
                 return entries;
@@ -66,7 +71,11 @@ namespace DatamateFx40.Mediware.CAS.Domain
                 int lastSerialNo = 0;
                 foreach (DataRow row in stored.Rows)
                 {
-                    lastSerialNo = Math.Max(lastSerialNo, Convert.ToInt32(row["DbSerialNo"], CultureInfo.InvariantCulture));
+                    int serialNo;
+                    if (int.TryParse(row["DbSerialNo"].ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out serialNo))
+                    {
+                        lastSerialNo = Math.Max(lastSerialNo, serialNo);
+                    }
                 }
                 foreach (DataRow entry in entries.Rows)
                 {
