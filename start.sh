@@ -8,12 +8,13 @@ site=$(realpath "${1:-site}")
 http_port=${2:-8080}
 fcgi_port=${3:-9000}
 
-./install.sh mono-devel mono-fastcgi-server4 nginx-light
-[ -f "$site/bin/IntakeOutputEntry.dll" ] || dotnet build src -c Release -o "$site/bin" >&2
+./install.sh
+[ -f "$site/bin/IntakeOutputEntry.dll" ] || dotnet build src -o "$site/bin" >&2
 
 run=$(mktemp -d)
 chmod 755 "$run"
 trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+trap 'exit 143' INT TERM
 cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
 error_log $run/error.log;
