@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Installs with apt-get those of the given Debian packages that are not installed yet; without
-# arguments, all that the build, the host and the tests need.
+# Installs with apt-get what the build and the host need and is not installed yet;
+# `./install.sh tests` adds the headless Chromium and ChromeDriver that the tests drive.
 set -euo pipefail
-[ $# -gt 0 ] || set -- mono-devel mono-fastcgi-server4 nginx-light
+packages=(mono-devel mono-fastcgi-server4 nginx-light)
+[ "${1:-}" != tests ] || packages+=(chromium chromium-driver)
 missing=()
-for package in "$@"; do
+for package in "${packages[@]}"; do
     dpkg -s "$package" >/dev/null 2>&1 || missing+=("$package")
 done
 if [ ${#missing[@]} -gt 0 ]; then
