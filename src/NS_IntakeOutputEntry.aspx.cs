@@ -14,7 +14,7 @@ using DatamateFx40.Mediware.CAS.Domain;
 
 public partial class NS_IntakeOutputEntry : System.Web.UI.Page
 {
-    // The grid's rows as SaveValidation took them from the post, or as they were last bound.
+    // The grid's rows as SaveValidation took them from the post.
     private DataTable dtInOutEntry;
 
     private static readonly string[] InTotalColumns = new string[] { "OralInItemVal", "ParentInItemVal", "OtherInItemVal", "BladderInItemVal" };
@@ -330,7 +330,6 @@ public partial class NS_IntakeOutputEntry : System.Web.UI.Page
             row["ItemInOutBal"] = (inTotal - outTotal).ToString(CultureInfo.InvariantCulture);
             row["SlNo"] = (++slNo).ToString(CultureInfo.InvariantCulture);
         }
-        dtInOutEntry = table;
         rptr_InOutEntry.DataSource = table;
         rptr_InOutEntry.DataBind();
 
