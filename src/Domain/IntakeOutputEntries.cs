@@ -51,11 +51,6 @@ namespace DatamateFx40.Mediware.CAS.Domain
                 }
                 foreach (DataRow row in entries.Rows)
                 {
-                    // ReadXml leaves a column that the file doesn't hold empty instead of taking its default.
-                    if (row["InfusionCheck"] == DBNull.Value)
-                    {
-                        row["InfusionCheck"] = "0";
-                    }
                     row["IsEdit"] = decimal.Parse(row["InfusionCheck"].ToString(), CultureInfo.InvariantCulture) == 0 ? "Y" : "N";
                 }
                 return entries;
@@ -130,6 +125,17 @@ namespace DatamateFx40.Mediware.CAS.Domain
             if (File.Exists(path))
             {
                 stored.ReadXml(path);
+            }
+            // ReadXml leaves a column that the file doesn't hold empty instead of taking its default.
+            foreach (DataRow row in stored.Rows)
+            {
+                foreach (DataColumn column in stored.Columns)
+                {
+                    if (row[column] == DBNull.Value && column.DefaultValue != DBNull.Value)
+                    {
+                        row[column] = column.DefaultValue;
+                    }
+                }
             }
             return stored;
         }
