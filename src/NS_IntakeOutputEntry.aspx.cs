@@ -182,9 +182,9 @@ public partial class NS_IntakeOutputEntry : System.Web.UI.Page
         {
             switch (e.Item.ItemType)
             {
-                // Only plain Item rows are handled; AlternatingItem rows keep the delete button as
-                // the template defines it.
+                // Item and AlternatingItem rows are handled alike: both are built from the item template.
                 case ListItemType.Item:
+                case ListItemType.AlternatingItem:
                     ImageButton imgbtnDelete = ((ImageButton)e.Item.FindControl("imgbtnDelete"));
                     imgbtnDelete.CommandName = "DeleteRow";
                     string is_Edit = ((HiddenField)e.Item.FindControl("hdnIsEdit")).Value;

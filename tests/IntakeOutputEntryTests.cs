@@ -151,14 +151,16 @@ public class IntakeOutputEntryTests(SiteHost host)
     {
         host.StoreRow("INFUSION", Today, ("DbSerialNo", "901"), ("ParentInItem", "NS"), ("ParentInItemVal", "500"), ("InfusionCheck", "1"));
         host.StoreRow("INFUSION", Today, ("DbSerialNo", "902"), ("OralInItem", "Tea"), ("OralInItemVal", "100"), ("InfusionCheck", "0"));
+        host.StoreRow("INFUSION", Today, ("DbSerialNo", "903"), ("OralInItem", "Milk"), ("OralInItemVal", "50"), ("InfusionCheck", "0"));
+        host.StoreRow("INFUSION", Today, ("DbSerialNo", "904"), ("ParentInItem", "RL"), ("ParentInItemVal", "250"), ("InfusionCheck", "1"));
 
         var rows = new PageClient().Open(host, "INFUSION").Rows;
 
         Assert.Equal(("Infusion/Transfusion Entry", "N"), (rows[0].GetAttribute("title"), ((IHtmlInputElement)rows[0].QuerySelector("input[name$=hdnIsEdit]")!).Value));
         Assert.NotNull(rows[0].QuerySelector("img[src='../img/icon_to_do.gif']"));
-        Assert.Null(rows[0].QuerySelector("input[name$=imgbtnDelete]"));
         Assert.Equal(("Intake Output Entry", "Y"), (rows[1].GetAttribute("title"), ((IHtmlInputElement)rows[1].QuerySelector("input[name$=hdnIsEdit]")!).Value));
         Assert.Null(rows[1].QuerySelector("img"));
-        Assert.NotNull(rows[1].QuerySelector("input[name$=imgbtnDelete]"));
+        // Only the infusion rows hide delete, at plain (0) and alternating (3) positions alike.
+        Assert.Equal([false, true, true, false], rows.Select(row => row.QuerySelector("input[name$=imgbtnDelete]") != null));
     }
 }
