@@ -100,9 +100,12 @@ public partial class NS_IntakeOutputEntry : System.Web.UI.Page
         // The session object is keyed by the value in the master page's hidden hdnSessionID field,
         // not by the ASP.NET session ID alone.
         SSPC82SessDef sess = (SSPC82SessDef)Session[hdnSessionID.Value];      
-        // This runs on every request, postbacks included, so only the select-date and today
-        // handlers leave a different year in hdnSelY.
-        hdnSelY.Value = DateTime.Now.ToString("yyyy");
+        // The first load starts at this year; a postback keeps the year posted beside hdnSelM and
+        // hdnSelD, which the select-date and today handlers set together.
+        if (!Page.IsPostBack)
+        {
+            hdnSelY.Value = DateTime.Now.ToString("yyyy");
+        }
         try
         {
             sess.AddToDebugTextFile("=============================", "Flowsheet.txt");
