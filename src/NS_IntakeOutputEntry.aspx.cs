@@ -153,8 +153,7 @@ public partial class NS_IntakeOutputEntry : System.Web.UI.Page
     protected void btnSelectDate_Click(object sender, EventArgs e)
     {
         SaveValidation();
-        // AddDays(0) keeps the same day and only rewrites the value as yyyy-MM-dd.
-        SelectedDate.Value = Common.Parse(hidSelDate.Value).AddDays(0).ToString("yyyy-MM-dd");
+        SelectedDate.Value = Common.Parse(hidSelDate.Value).ToString("yyyy-MM-dd");
         LoadDataSource();
         hidSelDate.Value = Common.Parse(SelectedDate.Value).ToString("yyyy-MM-dd");
         // Splits the chosen date into separate year, month and day fields, e.g. "2021-01-16" gives
